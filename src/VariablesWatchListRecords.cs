@@ -73,9 +73,7 @@ namespace ZalleDor
         {
             try
             {
-                VariablesWatchListRecords record = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
-                bool found = record != null;
-                return found;
+                return WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign) != null;
             }
             catch
             {
